@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Sql;
 using System.Data;
 using System.Web.UI.WebControls;
 using System.Drawing;

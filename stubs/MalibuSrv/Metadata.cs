@@ -1,0 +1,143 @@
+// Stand-in for the document framework the themes were generated for (MalibuSrv), which cannot be had.
+// Theme definitions: read from the XML definition files that ship beside each module.
+using System;
+using System.Collections.Generic;
+using System.Xml;
+
+namespace MalibuSrv.Metadata
+{
+    /// <summary>The definitions a session is opened on.</summary>
+    public class Definitions
+    {
+        public ThemeDefNodeArray Themes { get; } = new ThemeDefNodeArray();
+    }
+
+    /// <summary>The loaded themes by name; an unknown name throws.</summary>
+    public class ThemeDefNodeArray : IEnumerable<ThemeDef>
+    {
+        private readonly Dictionary<string, ThemeDef> themes = new Dictionary<string, ThemeDef>();
+
+        public ThemeDef this[string name]
+        {
+            get
+            {
+                ThemeDef theme;
+                if (!themes.TryGetValue(name, out theme))
+                    throw new KeyNotFoundException("Тема " + name + " не найдена");
+                return theme;
+            }
+        }
+
+        /// <summary>Reads a theme definition file: &lt;Theme Name&gt;&lt;DocType Name Guid&gt;&lt;Field Name Type Ref/&gt;.</summary>
+        public ThemeDef Load(string fileName)
+        {
+            XmlDocument doc = new XmlDocument();
+            doc.Load(fileName);
+            ThemeDef theme = new ThemeDef(doc.DocumentElement.GetAttribute("Name"));
+            foreach (XmlElement typeNode in doc.DocumentElement.SelectNodes("DocType"))
+            {
+                DocTypeDef docType = new DocTypeDef(theme, typeNode.GetAttribute("Name"), new Guid(typeNode.GetAttribute("Guid")));
+                foreach (XmlElement fieldNode in typeNode.SelectNodes("Field"))
+                {
+                    string reference = fieldNode.GetAttribute("Ref");
+                    docType.Fields.Add(new FieldDef(fieldNode.GetAttribute("Name"), FieldDef.TypeOf(fieldNode.GetAttribute("Type")),
+                        reference == "" ? Guid.Empty : new Guid(reference)));
+                }
+                theme.DocTypes.Add(docType);
+            }
+            themes[theme.Name] = theme;
+            return theme;
+        }
+
+        /// <summary>Finds a document type by its GUID in any theme, or null.</summary>
+        public DocTypeDef Find(Guid guid)
+        {
+            foreach (ThemeDef theme in themes.Values)
+                if (theme.DocTypes.Contains(guid))
+                    return theme.DocTypes[guid];
+            return null;
+        }
+
+        public IEnumerator<ThemeDef> GetEnumerator() { return themes.Values.GetEnumerator(); }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    /// <summary>One theme: its name and document types.</summary>
+    public class ThemeDef
+    {
+        public ThemeDef(string name) { Name = name; }
+        public string Name { get; private set; }
+        public DocTypeDefArray DocTypes { get; } = new DocTypeDefArray();
+    }
+
+    /// <summary>The document types of a theme by GUID; an unknown GUID throws.</summary>
+    public class DocTypeDefArray : IEnumerable<DocTypeDef>
+    {
+        private readonly Dictionary<Guid, DocTypeDef> docTypes = new Dictionary<Guid, DocTypeDef>();
+
+        public DocTypeDef this[Guid guid]
+        {
+            get
+            {
+                DocTypeDef docType;
+                if (!docTypes.TryGetValue(guid, out docType))
+                    throw new KeyNotFoundException("Тип документа " + guid + " не найден");
+                return docType;
+            }
+        }
+
+        public bool Contains(Guid guid) { return docTypes.ContainsKey(guid); }
+        internal void Add(DocTypeDef docType) { docTypes.Add(docType.Guid, docType); }
+        public IEnumerator<DocTypeDef> GetEnumerator() { return docTypes.Values.GetEnumerator(); }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
+    /// <summary>A field of a document type; Ref is the GUID of the type a reference field names.</summary>
+    public class FieldDef
+    {
+        public FieldDef(string name, Type type, Guid reference) { Name = name; Type = type; Ref = reference; }
+        public string Name { get; private set; }
+        public Type Type { get; private set; }
+        public Guid Ref { get; private set; }
+
+        internal static Type TypeOf(string name)
+        {
+            switch (name)
+            {
+                case "string": return typeof(string);
+                case "int": return typeof(int);
+                case "short": return typeof(short);
+                case "DateTime": return typeof(DateTime);
+                case "bool": return typeof(bool);
+                case "double": return typeof(double);
+                case "decimal": return typeof(decimal);
+                case "Guid": return typeof(Guid);
+                default: throw new ArgumentException("Неизвестный тип поля " + name);
+            }
+        }
+    }
+}
+
+namespace MalibuSrv
+{
+    using MalibuSrv.Metadata;
+
+    /// <summary>A document type: its name, GUID, key column (Name + "ID") and fields.</summary>
+    public class DocTypeDef
+    {
+        public DocTypeDef(ThemeDef theme, string name, Guid guid) { Theme = theme; Name = name; Guid = guid; }
+        public ThemeDef Theme { get; private set; }
+        public string Name { get; private set; }
+        public Guid Guid { get; private set; }
+        public string KeyName { get { return Name + "ID"; } }
+        public List<FieldDef> Fields { get; } = new List<FieldDef>();
+
+        public FieldDef Field(string name)
+        {
+            FieldDef field = Fields.Find(f => f.Name == name);
+            if (field == null)
+                throw new ArgumentException("Поле " + name + " не описано в типе " + Name);
+            return field;
+        }
+    }
+}
