@@ -33,11 +33,10 @@ namespace BarCodes
                 }
                 else
                 {
-                    // Values of 256 and above are split with the high byte stored as the minor
-                    // version and the low byte as the major, so the getter does not return the
-                    // value that was set: 258 reads back as 513.
-                    VersionMinor = (byte)(value >> 8);
-                    VersionMajor = (byte)(value & 0xFF);
+                    // Values of 256 and above put the high byte in the major version and the
+                    // low byte in the minor: 258 gives Major 1, Minor 2.
+                    VersionMajor = (byte)(value >> 8);
+                    VersionMinor = (byte)(value & 0xFF);
                 }
             }
         }

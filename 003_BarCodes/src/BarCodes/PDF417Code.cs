@@ -324,6 +324,7 @@ namespace BarCodes
             // Drops the final CR and LF.
             i = i - 2;
             zz[i] = 0;
+            zz[i + 1] = 0;
             return i;
         }
     }

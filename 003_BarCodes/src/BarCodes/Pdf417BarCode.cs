@@ -122,8 +122,8 @@ namespace BarCodes
         {
             XmlNode DocumentNode = null;
             int fieldLoc = 1;
-            // Only the first Document element that has a Name is checked, because of the break; if
-            // its name does not match, the search fails.
+            // The first Document element named after the document, alone or with "-" and the
+            // version, is taken, and the Width is read from it.
             XmlNodeList docs = doc.GetElementsByTagName("Document");
             byte width = 5;
             foreach (XmlNode node in docs)
@@ -131,10 +131,11 @@ namespace BarCodes
                 if (node.Attributes != null && node.Attributes.Count > 0 && node.Attributes["Name"] != null)
                 {
 
-                    if (node.Attributes["Name"].Value.ToString() == DocumentName || node.Attributes["Name"].Value.ToString() == DocumentName + "-" + Version)
+                    if (node.Attributes["Name"].Value.ToString() != DocumentName && node.Attributes["Name"].Value.ToString() != DocumentName + "-" + Version)
                     {
-                        DocumentNode = node;
+                        continue;
                     }
+                    DocumentNode = node;
                     if (node.Attributes != null && node.Attributes.Count > 0 && node.Attributes["Width"] != null)
                     {
                         // Width 0 or unparseable text falls back to 5 columns.
