@@ -971,7 +971,7 @@ namespace OMS_VSET
 
 	// EDOC: visualset Uchastok_V
 	
-	public class Uchastok_V_Set : MalibuSrv.VisualSet<OMS.UchastokSet>
+	public class Uchastok_V_Set : MalibuSrv.VisualSet<HEALTH.UchastokSet>
 	{
 		public Uchastok_V_Set() {}
 	}
@@ -992,7 +992,7 @@ namespace OMS_VSET
 
 	// EDOC: visualset OTKAZ
 	
-	public class OTKAZ_V_Set : MalibuSrv.VisualSet<OMS.OTKAZSet>
+	public class OTKAZ_V_Set : MalibuSrv.VisualSet<HEALTH.OTKAZSet>
 	{
 		public OTKAZ_V_Set() {}
 	}

@@ -53,33 +53,33 @@ namespace HEALTH
         /// <summary> Создать экземпляр объекта (на основе репозиториальных данных)  </summary>
         public override DocObjInstance GetDocInstance(int idx)
         {
-            // Rewraps the base row as a RegMedicalCheck.
-            return new RegMedicalCheck(this, base.GetDocInstance(idx).DataRow);
+            // Rewraps the base row as a MedInspection, the document of this type.
+            return new MedInspection(this, base.GetDocInstance(idx).DataRow);
         }
 
         /// <summary> Создать экземпляр объекта (на основе данных сроки DataRow набора данных)  </summary>
         public override DocObjInstance GetDocInstance(DataRow row)
         {
-            return new RegMedicalCheck(this, base.GetDocInstance(row).DataRow);
+            return new MedInspection(this, base.GetDocInstance(row).DataRow);
         }
 
         /// <summary> Создать экземпляр объекта (на основе репозиториальных данных)  </summary>
-        public RegMedicalCheck GetDocRegMedicalCheck(int idx)
+        public MedInspection GetDocRegMedicalCheck(int idx)
         {
-            return new RegMedicalCheck(this, base.GetDocInstance(idx).DataRow);
+            return new MedInspection(this, base.GetDocInstance(idx).DataRow);
         }
 
         /// <summary> Создать экземпляр объекта без добавления в коллекцию (метод абстрактный) </summary>
         public override DocObjInstance CreateNewDocInstance()
         {
             // The row is not added to the collection; AddNew is the variant that adds it.
-            return new RegMedicalCheck(this, base.CreateNewDocInstance().DataRow);
+            return new MedInspection(this, base.CreateNewDocInstance().DataRow);
         }
 
         /// <summary> Создать экземпляр объекта с добавлением в коллекцию (метод абстрактный) </summary>
         public override DocObjInstance AddNew()
         {
-            return new RegMedicalCheck(this, base.AddNew().DataRow);
+            return new MedInspection(this, base.AddNew().DataRow);
         }
     }
 }
