@@ -199,5 +199,31 @@ namespace Tests
             Assert.Equal(new DateTime(2026, 3, 1), card.v_DateFluorResearch);
             Assert.Equal("N - Норма", card.v_ResultFluorResearch);
         }
+
+        [Fact]
+        public void AnalysisTypeConditionIsAndedWithTheCallersFilterOnEveryLoad()
+        {
+            AnaliseUrineSet urine = new AnaliseUrineSet(session);
+            ((AnaliseUrine)urine.AddNew()).Color = "жёлтый";
+            ((AnaliseUrine)urine.AddNew()).Color = "красный";
+            ((AnaliseBlood)new AnaliseBloodSet(session).AddNew()).DataRow["vc1"] = "красный";
+            urine.Filtr.WhereString = "vc1 = 'красный'";
+            urine.LoadDataSet();
+            urine.LoadDataSet();
+            Assert.Equal(1, urine.Count);
+            Assert.Equal("красный", ((AnaliseUrine)urine.GetDocInstance(0)).Color);
+        }
+
+        [Fact]
+        public void UnsetOrDanglingReferenceIsNullAndUnwrittenTypedFieldThrows()
+        {
+            MKAB card = (MKAB)new MKABSet(session).AddNew();
+            Assert.Null(card.rf_CitizenID);
+            Assert.Throws<NullReferenceException>(() => card.rf_CitizenID_Typed);
+            card.DataRow["rf_CitizenID"] = 99;
+            Assert.Null(card.rf_CitizenID);
+            Assert.Throws<InvalidCastException>(() => card.DATE_BD);
+            Assert.Equal(DBNull.Value, card.GetFieldValue("FAMILY"));
+        }
     }
 }

@@ -107,6 +107,8 @@ namespace MalibuSrv.Metadata
                 case "string": return typeof(string);
                 case "int": return typeof(int);
                 case "short": return typeof(short);
+                case "long": return typeof(long);
+                case "byte": return typeof(byte);
                 case "DateTime": return typeof(DateTime);
                 case "bool": return typeof(bool);
                 case "double": return typeof(double);
