@@ -544,9 +544,8 @@ namespace HEALTH
             [TypeConverter(typeof(SexConverter))]
             public bool CarePersonSex
             {
-                // The stored value is a bool, while SexConverter handles only int and string in
-                // ConvertTo. A bool therefore reaches the grid unconverted. The unboxing cast
-                // throws if the column holds DBNull.
+                // The stored value is a bool, which SexConverter shows as "М" (true) or "Ж". The
+                // unboxing cast throws if the column holds DBNull.
                 get{return (bool)GetFieldValue("CarePersonSex");}
                 set{SetFieldValue("CarePersonSex", value);}
             }
@@ -1006,8 +1005,8 @@ namespace HEALTH
         }
 
         /// <summary>
-        /// Maps an integer or a short string to the letter shown in the grid. Any other value, such
-        /// as a bool, is returned unchanged, so the grid shows whatever that value's own text is.
+        /// Maps a bool, an integer or a short string to the letter shown in the grid. Any other value
+        /// is returned unchanged, so the grid shows whatever that value's own text is.
         /// </summary>
         public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destType)
         {
@@ -1017,6 +1016,7 @@ namespace HEALTH
             // The female set works the same way over "Жж0", so "ж" or "0" gives "Ж". The male set
             // is tested first, so a string found in both sets would show as "М".
             string f = 'Ж'.ToString()+'ж'.ToString()+'0'.ToString();
+            if (value is bool) return (bool)value ? "М" : "Ж";
             if (value is int)
             {
                 // Only exactly 1 is male. Every other integer, including 0, 2 and -1, falls
@@ -1054,8 +1054,10 @@ namespace HEALTH
                 // matches ConvertTo, where only 1 shows as "М".
                 return ((string)value == "М") ? 1 : 0;
             }
-            // For any other property type, such as bool, or for a value that is not a string, the
-            // value is passed through unconverted.
+            // A bool property stores true only for exactly "М", as an int property stores 1.
+            if ((context.PropertyDescriptor.PropertyType.Name == "Boolean")&&(value is string)) return (string)value == "М";
+            // For any other property type, or for a value that is not a string, the value is passed
+            // through unconverted.
             return value;
         }
     }
