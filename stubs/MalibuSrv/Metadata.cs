@@ -12,21 +12,35 @@ namespace MalibuSrv.Metadata
         public ThemeDefNodeArray Themes { get; } = new ThemeDefNodeArray();
     }
 
-    /// <summary>The loaded themes by name; an unknown name throws.</summary>
-    public class ThemeDefNodeArray : IEnumerable<ThemeDef>
+    /// <summary>Definitions by key; an unknown key throws.</summary>
+    public class DefNodeArray<TKey, TDef>
     {
-        private readonly Dictionary<string, ThemeDef> themes = new Dictionary<string, ThemeDef>();
+        protected readonly Dictionary<TKey, TDef> nodes = new Dictionary<TKey, TDef>();
+        private readonly string notFound;
 
-        public ThemeDef this[string name]
+        protected DefNodeArray(string notFound)
+        {
+            this.notFound = notFound;
+        }
+
+        public TDef this[TKey key]
         {
             get
             {
-                ThemeDef theme;
-                if (!themes.TryGetValue(name, out theme))
-                    throw new KeyNotFoundException("Тема " + name + " не найдена");
-                return theme;
+                TDef node;
+                if (!nodes.TryGetValue(key, out node))
+                    throw new KeyNotFoundException(string.Format(notFound, key));
+                return node;
             }
         }
+
+        public bool Contains(TKey key) { return nodes.ContainsKey(key); }
+    }
+
+    /// <summary>The loaded themes by name.</summary>
+    public class ThemeDefNodeArray : DefNodeArray<string, ThemeDef>
+    {
+        public ThemeDefNodeArray() : base("Тема {0} не найдена") { }
 
         /// <summary>Reads a theme definition file: &lt;Theme Name&gt;&lt;DocType Name Guid&gt;&lt;Field Name Type Ref/&gt;.</summary>
         public ThemeDef Load(string fileName)
@@ -45,21 +59,18 @@ namespace MalibuSrv.Metadata
                 }
                 theme.DocTypes.Add(docType);
             }
-            themes[theme.Name] = theme;
+            nodes[theme.Name] = theme;
             return theme;
         }
 
         /// <summary>Finds a document type by its GUID in any theme, or null.</summary>
         public DocTypeDef Find(Guid guid)
         {
-            foreach (ThemeDef theme in themes.Values)
+            foreach (ThemeDef theme in nodes.Values)
                 if (theme.DocTypes.Contains(guid))
                     return theme.DocTypes[guid];
             return null;
         }
-
-        public IEnumerator<ThemeDef> GetEnumerator() { return themes.Values.GetEnumerator(); }
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     /// <summary>One theme: its name and document types.</summary>
@@ -70,26 +81,12 @@ namespace MalibuSrv.Metadata
         public DocTypeDefArray DocTypes { get; } = new DocTypeDefArray();
     }
 
-    /// <summary>The document types of a theme by GUID; an unknown GUID throws.</summary>
-    public class DocTypeDefArray : IEnumerable<DocTypeDef>
+    /// <summary>The document types of a theme by GUID.</summary>
+    public class DocTypeDefArray : DefNodeArray<Guid, DocTypeDef>
     {
-        private readonly Dictionary<Guid, DocTypeDef> docTypes = new Dictionary<Guid, DocTypeDef>();
+        public DocTypeDefArray() : base("Тип документа {0} не найден") { }
 
-        public DocTypeDef this[Guid guid]
-        {
-            get
-            {
-                DocTypeDef docType;
-                if (!docTypes.TryGetValue(guid, out docType))
-                    throw new KeyNotFoundException("Тип документа " + guid + " не найден");
-                return docType;
-            }
-        }
-
-        public bool Contains(Guid guid) { return docTypes.ContainsKey(guid); }
-        internal void Add(DocTypeDef docType) { docTypes.Add(docType.Guid, docType); }
-        public IEnumerator<DocTypeDef> GetEnumerator() { return docTypes.Values.GetEnumerator(); }
-        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
+        internal void Add(DocTypeDef docType) { nodes.Add(docType.Guid, docType); }
     }
 
     /// <summary>A field of a document type; Ref is the GUID of the type a reference field names.</summary>

@@ -15,12 +15,17 @@ namespace MalibuSrv
         public UserSession(string settingsFile, params string[] themeFiles)
         {
             SettingsFile = settingsFile;
+            if (settingsFile != null && System.IO.File.Exists(settingsFile))
+                Settings.Load(settingsFile);
             foreach (string file in themeFiles)
                 Definitions.Themes.Load(file);
         }
 
         public Definitions Definitions { get; } = new Definitions();
         public string SettingsFile { get; private set; }
+
+        /// <summary>The settings file, read once when the session opens.</summary>
+        internal XmlDocument Settings { get; } = new XmlDocument();
 
         /// <summary>The table of a document type, made on first use from its definition.</summary>
         public DataTable GetTable(DocTypeDef docType)
@@ -36,14 +41,6 @@ namespace MalibuSrv
             table.PrimaryKey = new DataColumn[] { table.Columns[docType.KeyName] };
             data.Tables.Add(table);
             return table;
-        }
-
-        internal XmlDocument LoadSettingsFile()
-        {
-            XmlDocument doc = new XmlDocument();
-            if (SettingsFile != null && System.IO.File.Exists(SettingsFile))
-                doc.Load(SettingsFile);
-            return doc;
         }
     }
 }

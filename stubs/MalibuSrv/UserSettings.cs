@@ -56,7 +56,7 @@ namespace MalibuSrv
         private Dictionary<string, string> Read(UserSettingType type)
         {
             Dictionary<string, string> result = new Dictionary<string, string>();
-            XmlDocument doc = session.LoadSettingsFile();
+            XmlDocument doc = session.Settings;
             if (doc.DocumentElement != null)
                 foreach (XmlElement node in doc.DocumentElement.SelectNodes("Setting"))
                     if (node.GetAttribute("Type") == type.ToString())
