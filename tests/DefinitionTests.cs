@@ -9,7 +9,7 @@ namespace Tests
 {
     public class DefinitionTests
     {
-        readonly UserSession session = TestSession.Open();
+        readonly UserSession session = Host.Program.OpenSession();
 
         /// <summary>A set made as the host makes it, or with its session constructor where it has no other.</summary>
         DocObjSet Open(Type setType)

@@ -9,7 +9,7 @@ namespace Tests
     /// <summary>The themes' documents written and read back through their typed sets on one session.</summary>
     public class DocumentTests
     {
-        readonly UserSession session = TestSession.Open();
+        readonly UserSession session = Host.Program.OpenSession();
 
         /// <summary>A set joined to the session as the host joins it.</summary>
         T Set<T>() where T : DocObjSet, new()

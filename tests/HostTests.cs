@@ -23,7 +23,7 @@ namespace Tests
     [Collection("Plug-in manager")]
     public class HostTests
     {
-        readonly UserSession session = TestSession.Open();
+        readonly UserSession session = Host.Program.OpenSession();
 
         /// <summary>The main window with the plug-ins loaded, as the host starts them.</summary>
         MainWindow Start(out SansaraPluginManager manager)

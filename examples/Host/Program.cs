@@ -21,9 +21,7 @@ namespace Host
         /// </summary>
         public static MainWindow Start()
         {
-            string dir = AppDomain.CurrentDomain.BaseDirectory;
-            UserSession session = new UserSession(Path.Combine(dir, "Settings.xml"),
-                Path.Combine(dir, "Themes", "CARDIO.xml"), Path.Combine(dir, "Themes", "HEALTH.xml"), Path.Combine(dir, "Themes", "OMS.xml"));
+            UserSession session = OpenSession();
             MainWindow mainWindow = new MainWindow(session);
             SansaraPluginManager manager = new SansaraPluginManager(session, mainWindow);
             manager.LoadPlugins();
@@ -31,6 +29,14 @@ namespace Host
             manager.GenerateMessage("ThemaLoaded", null, null);
             manager.GenerateMessage("InitDiagnosticsMessage", null, null);
             return mainWindow;
+        }
+
+        /// <summary>A session on the CARDIO, HEALTH and OMS definitions and the settings file beside the program.</summary>
+        public static UserSession OpenSession()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            return new UserSession(Path.Combine(dir, "Settings.xml"),
+                Path.Combine(dir, "Themes", "CARDIO.xml"), Path.Combine(dir, "Themes", "HEALTH.xml"), Path.Combine(dir, "Themes", "OMS.xml"));
         }
     }
 }
