@@ -8,7 +8,7 @@ namespace Tests
 {
     public class BarCodeTests
     {
-        const string Data = "<data Document=\"Recipe\"><Series>AB</Series><Number>42</Number><Born>2001-02-03</Born></data>";
+        const string Data = "<?xml version=\"1.0\" encoding=\"utf-8\"?><data Document=\"Recipe\"><Series>AB</Series><Number>42</Number><Born>2001-02-03</Born></data>";
         const string Recipe = "<Document Name=\"Recipe\" Width=\"3\"><Field Name=\"Series\" DataType=\"String_v\" Size=\"10\"/><Field Name=\"Born\" DataType=\"date\"/></Document>";
 
         static XmlDocument Descriptor(string version, string documents)

@@ -118,9 +118,9 @@ namespace BarCodes
             if (doc.DocumentElement.Name.ToLower() == "data" && doc.DocumentElement.HasAttribute("Document"))
             {
                 DocumentName = doc.DocumentElement.Attributes["Document"].Value.ToString();
-                // Each child element of the first node becomes a field keyed by its tag name with
+                // Each child element of the data element becomes a field keyed by its tag name with
                 // its text as the value; a repeated tag name throws on the duplicate key.
-                foreach (XmlElement element in doc.FirstChild.ChildNodes)
+                foreach (XmlElement element in doc.DocumentElement.ChildNodes)
                 {
                     Add(element.Name, element.InnerText, -1);
                 }
