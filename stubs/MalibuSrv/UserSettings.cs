@@ -22,7 +22,7 @@ namespace MalibuSrv
     public class UserSettings
     {
         private readonly UserSession session;
-        private readonly Dictionary<string, string> loaded = new Dictionary<string, string>();
+        private readonly Dictionary<UserSettingType, Dictionary<string, string>> loaded = new Dictionary<UserSettingType, Dictionary<string, string>>();
 
         public UserSettings(UserSession session)
         {
@@ -32,15 +32,15 @@ namespace MalibuSrv
         /// <summary>Loads the settings of one type for a user and role.</summary>
         public void LoadSettings(Guid user, Guid role, UserSettingType type)
         {
-            foreach (KeyValuePair<string, string> setting in Read(type))
-                loaded[Key(type, setting.Key)] = setting.Value;
+            loaded[type] = Read(type);
         }
 
         /// <summary>Sets value from the loaded settings when the setting exists, else leaves it.</summary>
         public void GetSetting(UserSettingType type, string name, ref object value)
         {
+            Dictionary<string, string> settings;
             string found;
-            if (loaded.TryGetValue(Key(type, name), out found))
+            if (loaded.TryGetValue(type, out settings) && settings.TryGetValue(name, out found))
                 value = found;
         }
 
@@ -62,11 +62,6 @@ namespace MalibuSrv
                     if (node.GetAttribute("Type") == type.ToString())
                         result[node.GetAttribute("Name")] = node.GetAttribute("Value");
             return result;
-        }
-
-        private static string Key(UserSettingType type, string name)
-        {
-            return type + "/" + name;
         }
     }
 }
