@@ -99,15 +99,15 @@ namespace HEALTH
         
         /// <summary>
         /// Adds the type filter to any existing WHERE text. With an empty filter it becomes the
-        /// whole clause. Otherwise it is joined with AND, e.g. "Num = 7" becomes "Num = 7 AND
-        /// (rf_AnaliseTypeID = 5)".
+        /// whole clause. Otherwise it is wrapped in parentheses and joined with AND, e.g. "Num = 7"
+        /// becomes "(Num = 7) AND (rf_AnaliseTypeID = 5)".
         /// </summary>
         public override bool LoadDataSet()
         {
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 5";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 5)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 5)";
 
             return base.LoadDataSet();
 
@@ -121,7 +121,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 5";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 5)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 5)";
 
             return base.LoadDataSet();
         }
