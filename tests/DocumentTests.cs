@@ -212,6 +212,12 @@ namespace Tests
             urine.LoadDataSet();
             Assert.Equal(1, urine.Count);
             Assert.Equal("красный", ((AnaliseUrine)urine.GetDocInstance(0)).Color);
+            // A caller's OR stays inside its parentheses, so the red rows of other types stay out.
+            AnaliseBloodSugarSet sugar = new AnaliseBloodSugarSet(session);
+            sugar.AddNew();
+            sugar.Filtr.WhereString = "vc1 = 'красный' OR rf_AnaliseTypeID = 3";
+            sugar.LoadDataSet();
+            Assert.Equal(1, sugar.Count);
         }
 
         [Fact]

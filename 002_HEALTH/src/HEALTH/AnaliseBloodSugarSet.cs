@@ -95,14 +95,14 @@ namespace HEALTH
         
         /// <summary>
         /// Appends the type 3 condition. An empty filter becomes "rf_AnaliseTypeID = 3"; otherwise
-        /// " AND (rf_AnaliseTypeID = 3)" is added.
+        /// the existing filter is parenthesized and " AND (rf_AnaliseTypeID = 3)" is added.
         /// </summary>
         public override bool LoadDataSet()
         {
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 3";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 3)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 3)";
 
             return base.LoadDataSet();
 
@@ -116,7 +116,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 3";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 3)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 3)";
 
             return base.LoadDataSet();
         }
