@@ -103,7 +103,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 2";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 2)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 2)";
 
             return base.LoadDataSet();
 
@@ -117,7 +117,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 2";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 2)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 2)";
 
             return base.LoadDataSet();
         }
