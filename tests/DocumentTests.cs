@@ -229,6 +229,8 @@ namespace Tests
             card.DataRow["rf_CitizenID"] = 99;
             Assert.Null(card.rf_CitizenID);
             Assert.Throws<InvalidCastException>(() => card.DATE_BD);
+            // An active status has no exclusion date; it reads as the default date.
+            Assert.Equal(default(DateTime), ((SocStatus)new SocStatusSet(session).AddNew()).DATEOUT);
             Assert.Equal(DBNull.Value, card.GetFieldValue("FAMILY"));
         }
     }

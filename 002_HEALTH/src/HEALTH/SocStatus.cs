@@ -64,9 +64,9 @@ namespace HEALTH
 		public DateTime DATEOUT 
 		{ 
 			set { SetFieldValue("DATEOUT",value);}
-			// The exclusion date is often empty; reading it then fails the DateTime cast instead
-			// of returning a default.
-			get { return (DateTime)GetFieldValue("DATEOUT");}
+			// The exclusion date is often empty; reading it then returns a default instead
+			// of failing the DateTime cast.
+			get { object v = GetFieldValue("DATEOUT"); return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;}
 		}
 
 		// Дата редакции
