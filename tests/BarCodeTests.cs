@@ -47,6 +47,13 @@ namespace Tests
             {
                 Assert.Matches(@"^\+\w{40}-\z", row);
             }
+            // Number 6723 puts codewords 114 and 775 into rows of the third pattern table: each
+            // pattern is bar digits and space letters, and 775 has its own pattern.
+            BarCode number = new BarCode { VersionMinor = 1, Width = 3 };
+            number.Add("Number", 6723, 16, UBCDescriptorTypes.Int);
+            string numberText = number.GeneratePDF417();
+            Assert.Matches(@"^\+([1-9][A-Z]){20}-(\r\n\+([1-9][A-Z]){20}-)*\z", numberText);
+            Assert.Contains("1D3A1D2A", numberText);
         }
 
         [Fact]
