@@ -123,7 +123,7 @@ namespace BarCodes
                         {
                             v[l + 1] -= x1;
                         }
-                        if (v[l + 1] < x1)
+                        else if (v[l + 1] < x1)
                         {
                             v[l + 1] = x1 - v[l + 1];
                             d[l + 1] = di;
