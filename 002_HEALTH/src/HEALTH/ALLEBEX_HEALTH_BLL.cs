@@ -786,9 +786,7 @@ Editor(typeof(PropGridClassEditor), typeof(UITypeEditor))]
     [Category("Общая информация")]
     public DateTime DATEOUT
     {
-      // A null DATEOUT in the row makes this cast throw, so an open-ended code cannot be read
-      // through the property.
-      get { return (DateTime)GetFieldValue("DATEOUT"); }
+      get { object v = GetFieldValue("DATEOUT"); return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v; }
       set { SetFieldValue("DATEOUT", value); }
     }
     /// <summary>

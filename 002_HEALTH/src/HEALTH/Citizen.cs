@@ -80,7 +80,8 @@ namespace HEALTH
         {
             get
             {
-                return (System.DateTime)this.GetFieldValue("DATEOUT");
+                object v = this.GetFieldValue("DATEOUT");
+                return (v == null || v == System.DBNull.Value) ? default(System.DateTime) : (System.DateTime)v;
             }
             set
             {

@@ -175,7 +175,8 @@ public class DDAlgExp : DocObjInstance
 	{
 		get
 		{
-			return (DateTime)GetFieldValue("DATEOUT");
+			object v = GetFieldValue("DATEOUT");
+			return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 		}
 		set
 		{

@@ -73,7 +73,7 @@ public class DDDiscoveryDisease : DocObjInstance
 	}
 
 	/// <summary>
-	/// Date fields below use the same unchecked cast and throw on an empty value.
+	/// Date fields below but DATEOUT use the same unchecked cast and throw on an empty value.
 	/// </summary>
 	[DisplayName("Дата включения")]
 	[Description("Дата включения")]
@@ -97,7 +97,8 @@ public class DDDiscoveryDisease : DocObjInstance
 	{
 		get
 		{
-			return (DateTime)GetFieldValue("DATEOUT");
+			object v = GetFieldValue("DATEOUT");
+			return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 		}
 		set
 		{

@@ -181,7 +181,7 @@ namespace HEALTH
 		public DateTime DATEOUT
 		{
 			set { SetFieldValue("DATEOUT" , value); }
-			get { return (DateTime)GetFieldValue("DATEOUT"); }
+			get { object v = GetFieldValue("DATEOUT"); return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v; }
 		}
 
 		/// <summary>

@@ -55,7 +55,7 @@ public class DDErrPFR: DocObjInstance
 		[Description("Дата включения")]
         public DateTime DATEIN
 		{
-			// The hard cast throws if the field holds DBNull, so a row with no exclusion or edit
+			// The hard cast throws if the field holds DBNull, so a row with no inclusion or edit
 			// date can't be read through these properties.
 			get{ return (DateTime)GetFieldValue("DATEIN"); }
 			set{ SetFieldValue("DATEIN",value); }
@@ -66,7 +66,7 @@ public class DDErrPFR: DocObjInstance
 		[Description("Дата исключения")]
         public DateTime DATEOUT
 		{
-			get{ return (DateTime)GetFieldValue("DATEOUT"); }
+			get{ object v = GetFieldValue("DATEOUT"); return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v; }
 			set{ SetFieldValue("DATEOUT",value); }
 		}
 			

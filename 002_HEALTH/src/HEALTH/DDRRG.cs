@@ -220,7 +220,7 @@ namespace HEALTH
 
         /// <summary>
         /// Non-nullable DateTime. A null date in the row cannot be represented, and the cast throws
-        /// on DBNull. The same holds for every DateTime property here.
+        /// on DBNull. The same holds for every DateTime property here but DATEOUT.
         /// </summary>
         [System.ComponentModel.Category("Общая информация")]
         [DisplayName("Дата рождения")]
@@ -632,7 +632,8 @@ namespace HEALTH
         {
             get
             {
-                return (System.DateTime)this.GetFieldValue("DATEOUT");
+                object v = this.GetFieldValue("DATEOUT");
+                return (v == null || v == System.DBNull.Value) ? default(System.DateTime) : (System.DateTime)v;
             }
             set
             {

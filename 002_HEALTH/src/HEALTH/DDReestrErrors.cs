@@ -199,7 +199,8 @@ public class DDReestrErrors : DocObjInstance
 	{
 		get
 		{
-			return (DateTime)GetFieldValue("DATEOUT");
+			object v = GetFieldValue("DATEOUT");
+			return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 		}
 		set
 		{

@@ -196,7 +196,8 @@ namespace HEALTH
 			}
 			get 
 			{
-				return (DateTime)base.GetFieldValue("DATEOUT");
+				object v = base.GetFieldValue("DATEOUT");
+				return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 			}
 		}
 		[System.ComponentModel.Category("Общая информация")]

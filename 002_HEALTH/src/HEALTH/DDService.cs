@@ -66,7 +66,7 @@ namespace HEALTH
 		[System.ComponentModel.Description("Дата исключения")]
 		public System.DateTime DATEOUT
 		{
-			get  { return (System.DateTime)this.GetFieldValue("DATEOUT"); }
+			get  { object v = this.GetFieldValue("DATEOUT"); return (v == null || v == System.DBNull.Value) ? default(System.DateTime) : (System.DateTime)v; }
 			set  { this.SetFieldValue("DATEOUT",value); }
 		}
 		[System.ComponentModel.Description("Дата редакции")]
@@ -74,7 +74,7 @@ namespace HEALTH
 		[MalibuSrv.DisplayName("Дата редакции")]
 		public System.DateTime DATEEDIT
 		{
-			// Same cast rule as the other date fields.
+			// Same cast rule as DATEIN.
 			get  { return (System.DateTime)this.GetFieldValue("DATEEDIT"); }
 			set  { this.SetFieldValue("DATEEDIT",value); }
 		}

@@ -57,8 +57,7 @@ namespace HEALTH
 		[System.ComponentModel.Description("Дата исключения")]
 		public System.DateTime DATEOUT
 		{
-			// Same cast rule as DATEIN.
-			get  { return (System.DateTime)this.GetFieldValue("DATEOUT"); }
+			get  { object v = this.GetFieldValue("DATEOUT"); return (v == null || v == System.DBNull.Value) ? default(System.DateTime) : (System.DateTime)v; }
 			set  { this.SetFieldValue("DATEOUT",value); }
 		}
 		[System.ComponentModel.Description("Дата редакции")]

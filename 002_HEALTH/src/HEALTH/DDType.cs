@@ -83,9 +83,8 @@ namespace HEALTH
 		{
 			get
 			{
-				// DATEOUT has no nullable form here, so a row without an exclusion date cannot be
-				// read through this property.
-				return (DateTime)GetFieldValue("DATEOUT");
+				object v = GetFieldValue("DATEOUT");
+				return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 			}
 			set
 			{

@@ -84,9 +84,8 @@ namespace HEALTH
 		{
 			get
 			{
-				// A DateTime is a value type, so an empty exclusion date cannot be returned here
-				// and the cast throws instead.
-				return (DateTime)GetFieldValue("DATEOUT");
+				object v = GetFieldValue("DATEOUT");
+				return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 			}
 			set
 			{

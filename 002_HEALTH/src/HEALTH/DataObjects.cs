@@ -34,7 +34,7 @@ namespace HEALTH
 		[Description("Дата начала")]
 		public DateTime DateBegin { 
 			// The cast is unboxing, so a null or DBNull in the column throws InvalidCastException.
-			// Callers need a filled date before reading. The same holds for every DateTime,
+			// Callers need a filled date before reading. The same holds for every DateTime but DATEOUT,
 			// decimal and Guid property below.
 			get {return (DateTime) GetFieldValue("DateBegin");}
 			set {SetFieldValue("DateBegin", value);} 
@@ -169,7 +169,7 @@ namespace HEALTH
 		[MalibuSrv.DisplayName("Дата исключения")]
 		[Description("Дата исключения")]
 		public DateTime DATEOUT { 
-			get {return (DateTime) GetFieldValue("DATEOUT");}
+			get {object v = GetFieldValue("DATEOUT"); return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;}
 			set {SetFieldValue("DATEOUT", value);} 
 		}
 

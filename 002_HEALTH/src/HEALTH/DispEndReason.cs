@@ -57,9 +57,7 @@ namespace HEALTH
 		Description("Дата исключения")]
 		public System.DateTime DATEOUT 
 		{
-			// Throws when the exclusion date column is DBNull, so unset end dates cannot be read
-			// through this property.
-			get{ return (System.DateTime)GetFieldValue( "DATEOUT" ); }
+			get{ object v = GetFieldValue( "DATEOUT" ); return (v == null || v == System.DBNull.Value) ? default(System.DateTime) : (System.DateTime)v; }
 			set{ SetFieldValue( "DATEOUT", value ); }
 		}
 

@@ -72,7 +72,7 @@ namespace HEALTH{
         {
             get
             {
-                // DateTime cannot hold null, so an empty DATE_BL, DATE_EL, DATEIN, DATEOUT or
+                // DateTime cannot hold null, so an empty DATE_BL, DATE_EL, DATEIN or
                 // DATEEDIT column throws on read. Nothing here checks that the start date comes
                 // before the end date.
                 return ((System.DateTime)(this.GetFieldValue("DATE_BL")));
@@ -238,7 +238,8 @@ namespace HEALTH{
         {
             get
             {
-                return ((System.DateTime)(this.GetFieldValue("DATEOUT")));
+                object v = this.GetFieldValue("DATEOUT");
+                return (v == null || v == System.DBNull.Value) ? default(System.DateTime) : (System.DateTime)v;
             }
             set
             {

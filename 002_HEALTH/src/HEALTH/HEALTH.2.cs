@@ -74,9 +74,8 @@ public class DDAttach:DocObjInstance
 		
 	public DateTime DATEOUT {
 		get{ 
-			// A missing exclusion date cannot be represented by the non-nullable DateTime; reading
-			// it on such a row throws rather than returning a default.
-			return (DateTime)GetFieldValue("DATEOUT");
+			object v = GetFieldValue("DATEOUT");
+			return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 		}
 		set{ 
 			SetFieldValue("DATEOUT", value);

@@ -63,7 +63,7 @@ namespace HEALTH
 		Description("Дата исключения")]
 		public System.DateTime DATEOUT 
 		{
-			get{ return (System.DateTime)GetFieldValue( "DATEOUT" ); }
+			get{ object v = GetFieldValue( "DATEOUT" ); return (v == null || v == System.DBNull.Value) ? default(System.DateTime) : (System.DateTime)v; }
 			set{ SetFieldValue( "DATEOUT", value ); }
 		}
 

@@ -64,9 +64,7 @@ namespace HEALTH
 		public DateTime DATEOUT 
 		{ 
 			set { SetFieldValue("DATEOUT",value);}
-			// The exclusion date may be empty; the cast then throws rather than giving
-			// DateTime.MinValue.
-			get { return (DateTime)GetFieldValue("DATEOUT");}
+			get { object v = GetFieldValue("DATEOUT"); return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;}
 		}
 
 		// Дата редакции

@@ -216,7 +216,8 @@ namespace HEALTH
 		{
 			get
 			{
-				return (DateTime)GetFieldValue("DATEOUT");
+				object v = GetFieldValue("DATEOUT");
+				return (v == null || v == DBNull.Value) ? default(DateTime) : (DateTime)v;
 			}
 			set
 			{
