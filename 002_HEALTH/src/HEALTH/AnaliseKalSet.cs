@@ -102,7 +102,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 4";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 4)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 4)";
 
             return base.LoadDataSet();
 
@@ -116,7 +116,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 4";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 4)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 4)";
 
             return base.LoadDataSet();
         }

@@ -101,7 +101,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 6";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 6)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 6)";
 
             return base.LoadDataSet();
 
@@ -115,7 +115,7 @@ namespace HEALTH
             if (Filtr.WhereString == "")
                 Filtr.WhereString +="rf_AnaliseTypeID = 6";
             else
-                Filtr.WhereString +=" AND (rf_AnaliseTypeID = 6)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 6)";
 
             return base.LoadDataSet();
         }

@@ -251,7 +251,7 @@ namespace HEALTH {
                 // so a caller can narrow results but never escape type 7. The clause is appended
                 // on every call, so reusing the same Filtr for a second load adds a duplicate "AND
                 // (rf_AnaliseTypeID = 7)".
-                Filtr.WhereString += " AND (rf_AnaliseTypeID = 7)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 7)";
             }
             //--------
             return base.LoadDataSet();
@@ -265,7 +265,7 @@ namespace HEALTH {
                 Filtr.WhereString += "rf_AnaliseTypeID = 7";
             }
             else {
-                Filtr.WhereString += " AND (rf_AnaliseTypeID = 7)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 7)";
             }
             //--------
             return base.LoadDataSet();
@@ -565,7 +565,7 @@ namespace HEALTH {
                 // Existing filter text is kept and the type 1 condition is ANDed onto it, so this
                 // set only ever loads general blood test rows. Repeated loads on one Filtr keep
                 // appending the clause.
-                Filtr.WhereString += " AND (rf_AnaliseTypeID = 1)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 1)";
             }
             //--------
             return base.LoadDataSet();
@@ -579,7 +579,7 @@ namespace HEALTH {
                 Filtr.WhereString += "rf_AnaliseTypeID = 1";
             }
             else {
-                Filtr.WhereString += " AND (rf_AnaliseTypeID = 1)";
+                Filtr.WhereString = "(" + Filtr.WhereString + ") AND (rf_AnaliseTypeID = 1)";
             }
             //--------
             return base.LoadDataSet();
