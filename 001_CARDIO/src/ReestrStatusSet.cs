@@ -50,27 +50,27 @@ namespace CARDIO
         {
             // Each accessor wraps the base row in a new ReestrStatus, so callers get the typed
             // class but a fresh object on every call.
-            return new ReestrStatus((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+            return new ReestrStatus(this, base.GetDocInstance(idx).DataRow);
         }
 
         public override DocObjInstance GetDocInstance(System.Data.DataRow row)
         {
-            return new ReestrStatus((DocObjSet)this, base.GetDocInstance(row).DataRow);
+            return new ReestrStatus(this, base.GetDocInstance(row).DataRow);
         }
 
         public ReestrStatus GetDocReestrStatus(int idx)
         {
-            return new ReestrStatus((DocObjSet)this, base.GetDocInstance(idx).DataRow);
+            return new ReestrStatus(this, base.GetDocInstance(idx).DataRow);
         }
 
         public override DocObjInstance CreateNewDocInstance()
         {
-            return new ReestrStatus((DocObjSet)this, base.CreateNewDocInstance().DataRow);
+            return new ReestrStatus(this, base.CreateNewDocInstance().DataRow);
         }
 
         public override DocObjInstance AddNew()
         {
-            return new ReestrStatus((DocObjSet)this, base.AddNew().DataRow);
+            return new ReestrStatus(this, base.AddNew().DataRow);
         }
 
 

@@ -65,13 +65,13 @@ namespace HEALTH
 
     public override DocObjInstance CreateNewDocInstance()
     {   
-      return (Address) new Address(this, base.CreateNewDocInstance().DataRow); 
+      return new Address(this, base.CreateNewDocInstance().DataRow); 
     }   
 
     public override DocObjInstance AddNew()
     {   
       // New rows come from the base AddNew and are wrapped as Address.
-      return (Address) new Address(this, base.AddNew().DataRow); 
+      return new Address(this, base.AddNew().DataRow); 
     }   
   }  
 }

@@ -65,13 +65,13 @@ namespace HEALTH
 
     public override DocObjInstance CreateNewDocInstance()
     {   
-      return (Area) new Area(this, base.CreateNewDocInstance().DataRow); 
+      return new Area(this, base.CreateNewDocInstance().DataRow); 
     }   
 
     public override DocObjInstance AddNew()
     {   
       // AddNew delegates row creation to the base set and wraps the row it returns.
-      return (Area) new Area(this, base.AddNew().DataRow); 
+      return new Area(this, base.AddNew().DataRow); 
     }   
   }  
 }

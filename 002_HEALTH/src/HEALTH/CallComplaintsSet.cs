@@ -71,12 +71,12 @@ namespace HEALTH
     {   
       // A new row is created by the base set and then wrapped, so the row still belongs to this
       // set.
-      return (CallComplaints) new CallComplaints(this, base.CreateNewDocInstance().DataRow); 
+      return new CallComplaints(this, base.CreateNewDocInstance().DataRow); 
     }   
 
     public override DocObjInstance AddNew()
     {   
-      return (CallComplaints) new CallComplaints(this, base.AddNew().DataRow); 
+      return new CallComplaints(this, base.AddNew().DataRow); 
     }   
   }  
 }

@@ -49,27 +49,27 @@ namespace HEALTH
 		public override DocObjInstance GetDocInstance(int idx)
 		{
 			// A new typed wrapper is created over the base row on every call.
-			return (DocObjInstance)new DDRRG_SMO(this, base.GetDocInstance(idx).DataRow);
+			return new DDRRG_SMO(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance GetDocInstance(DataRow row)
 		{
-			return (DocObjInstance)new DDRRG_SMO(this, base.GetDocInstance(row).DataRow);
+			return new DDRRG_SMO(this, base.GetDocInstance(row).DataRow);
 		}
 		
 		public DDRRG_SMO GetDocDDRRG_SMO(int idx)
 		{
-			return (DDRRG_SMO)new DDRRG_SMO(this, base.GetDocInstance(idx).DataRow);
+			return new DDRRG_SMO(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return (DocObjInstance)new DDRRG_SMO(this, base.CreateNewDocInstance().DataRow);
+			return new DDRRG_SMO(this, base.CreateNewDocInstance().DataRow);
 		}
 		
 		public override DocObjInstance AddNew()
 		{
-			return (DocObjInstance)new DDRRG_SMO(this, base.AddNew().DataRow);
+			return new DDRRG_SMO(this, base.AddNew().DataRow);
 		}
 	}
 	

@@ -50,28 +50,28 @@ namespace HEALTH
 		public override DocObjInstance GetDocInstance(int idx)
 		{
 			// The base row is rewrapped so callers receive a DDStatusAlg.
-			return (DocObjInstance)new DDStatusAlg(this, base.GetDocInstance(idx).DataRow);
+			return new DDStatusAlg(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance GetDocInstance(DataRow row)
 		{
-			return (DocObjInstance)new DDStatusAlg(this, base.GetDocInstance(row).DataRow);
+			return new DDStatusAlg(this, base.GetDocInstance(row).DataRow);
 		}
 		
 		public DDStatusAlg GetDocDDStatusAlg(int idx)
 		{
-			return (DDStatusAlg)new DDStatusAlg(this, base.GetDocInstance(idx).DataRow);
+			return new DDStatusAlg(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return (DocObjInstance)new DDStatusAlg(this, base.CreateNewDocInstance().DataRow);
+			return new DDStatusAlg(this, base.CreateNewDocInstance().DataRow);
 		}
 		
 		public override DocObjInstance AddNew()
 		{
 			// The row added by the base class is returned as a new typed wrapper.
-			return (DocObjInstance)new DDStatusAlg(this, base.AddNew().DataRow);
+			return new DDStatusAlg(this, base.AddNew().DataRow);
 		}
 	}
 	

@@ -49,29 +49,29 @@ namespace HEALTH
 		public override DocObjInstance GetDocInstance(int idx)
 		{
 			// Each call wraps the row in a new FluorPlan, so the results are not reference-equal.
-			return (DocObjInstance)new FluorPlan(this, base.GetDocInstance(idx).DataRow);
+			return new FluorPlan(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance GetDocInstance(DataRow row)
 		{
-			return (DocObjInstance)new FluorPlan(this, base.GetDocInstance(row).DataRow);
+			return new FluorPlan(this, base.GetDocInstance(row).DataRow);
 		}
 		
 		public FluorPlan GetDocFluorPlan(int idx)
 		{
-			return (FluorPlan)new FluorPlan(this, base.GetDocInstance(idx).DataRow);
+			return new FluorPlan(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance CreateNewDocInstance()
 		{
 			// The new row comes from the base class and is only rewrapped as a typed instance
 			// here.
-			return (DocObjInstance)new FluorPlan(this, base.CreateNewDocInstance().DataRow);
+			return new FluorPlan(this, base.CreateNewDocInstance().DataRow);
 		}
 		
 		public override DocObjInstance AddNew()
 		{
-			return (DocObjInstance)new FluorPlan(this, base.AddNew().DataRow);
+			return new FluorPlan(this, base.AddNew().DataRow);
 		}
 	}
 	

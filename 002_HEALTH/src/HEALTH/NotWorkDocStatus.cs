@@ -108,27 +108,27 @@ namespace HEALTH
 		{
 			// The base method returns a generic instance. Its row is rewrapped so callers get a
 			// FluorTypeResearch.
-			return (DocObjInstance)new FluorTypeResearch(this, base.GetDocInstance(idx).DataRow);
+			return new FluorTypeResearch(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance GetDocInstance(DataRow row)
 		{
-			return (DocObjInstance)new FluorTypeResearch(this, base.GetDocInstance(row).DataRow);
+			return new FluorTypeResearch(this, base.GetDocInstance(row).DataRow);
 		}
 		
 		public FluorTypeResearch GetDocFluorTypeResearch(int idx)
 		{
-			return (FluorTypeResearch)new FluorTypeResearch(this, base.GetDocInstance(idx).DataRow);
+			return new FluorTypeResearch(this, base.GetDocInstance(idx).DataRow);
 		}
 		
 		public override DocObjInstance CreateNewDocInstance()
 		{
-			return (DocObjInstance)new FluorTypeResearch(this, base.CreateNewDocInstance().DataRow);
+			return new FluorTypeResearch(this, base.CreateNewDocInstance().DataRow);
 		}
 		
 		public override DocObjInstance AddNew()
 		{
-			return (DocObjInstance)new FluorTypeResearch(this, base.AddNew().DataRow);
+			return new FluorTypeResearch(this, base.AddNew().DataRow);
 		}
 	}
 	

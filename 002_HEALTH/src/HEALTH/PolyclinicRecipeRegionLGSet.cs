@@ -74,13 +74,13 @@ namespace HEALTH
 
     public override DocObjInstance CreateNewDocInstance()
     {   
-      return (PolyclinicRecipeRegionLG) new PolyclinicRecipeRegionLG(this, base.CreateNewDocInstance().DataRow); 
+      return new PolyclinicRecipeRegionLG(this, base.CreateNewDocInstance().DataRow); 
     }   
 
     public override DocObjInstance AddNew()
     {   
       // The row comes from the base AddNew and is wrapped as PolyclinicRecipeRegionLG.
-      return (PolyclinicRecipeRegionLG) new PolyclinicRecipeRegionLG(this, base.AddNew().DataRow); 
+      return new PolyclinicRecipeRegionLG(this, base.AddNew().DataRow); 
     }   
   }  
 }

@@ -63,13 +63,13 @@ namespace HEALTH
 
     public override DocObjInstance CreateNewDocInstance()
     {   
-      return (ReestrTAPMH) new ReestrTAPMH(this, base.CreateNewDocInstance().DataRow); 
+      return new ReestrTAPMH(this, base.CreateNewDocInstance().DataRow); 
     }   
 
     public override DocObjInstance AddNew()
     {   
       // The base AddNew creates the row, which is then wrapped as ReestrTAPMH.
-      return (ReestrTAPMH) new ReestrTAPMH(this, base.AddNew().DataRow); 
+      return new ReestrTAPMH(this, base.AddNew().DataRow); 
     }   
   }  
 }

@@ -60,13 +60,13 @@ namespace HEALTH
 
     public override DocObjInstance CreateNewDocInstance()
     {   
-      return (ResultVisit) new ResultVisit(this, base.CreateNewDocInstance().DataRow); 
+      return new ResultVisit(this, base.CreateNewDocInstance().DataRow); 
     }   
 
     public override DocObjInstance AddNew()
     {   
       // The new row comes from the base AddNew and is wrapped as ResultVisit.
-      return (ResultVisit) new ResultVisit(this, base.AddNew().DataRow); 
+      return new ResultVisit(this, base.AddNew().DataRow); 
     }   
   }  
 }
