@@ -50,8 +50,7 @@ namespace BarCodes
 
         public void BCPutDouble(Double d)
         {
-            byte[] x = new byte[8];
-            x = BitConverter.GetBytes(d);
+            byte[] x = BitConverter.GetBytes(d);
             byte tmp;
             // Reverses the bytes so the double is written big-endian, 64 bits in all.
             for (int i = 0; i < 4; i++)
@@ -81,9 +80,7 @@ namespace BarCodes
 
             byte[] unicodeBytes = unicodeEncoding.GetBytes(unicodeString);
 
-            byte[] defaultEncodingBytes = Encoding.Convert(unicodeEncoding, defaultEncoding, unicodeBytes);
-
-            return defaultEncodingBytes;
+            return Encoding.Convert(unicodeEncoding, defaultEncoding, unicodeBytes);
         }
 
         public void BCPutStr(string str, short count)
@@ -151,17 +148,14 @@ namespace BarCodes
                 zz[cur_cnt / 8 + 1] = versionMinor;
                 Convert.ToBase64CharArray(zz, 0, cur_cnt / 8 + 2, cw, 1);
             }
-            short len_row = width;
             // Base64 text prefixed with 'p'; trimming the NULs gives the real length.
             string tmpcw = new string(cw).Trim('\0');
             
             // zz is reused as the output buffer, so the packed bytes are overwritten with row
             // text.
-            PDF417Code.CreatePDF417(Encoding.ASCII.GetBytes(tmpcw.ToCharArray()), zz, tmpcw.Length, len_row, 3);
+            PDF417Code.CreatePDF417(Encoding.ASCII.GetBytes(tmpcw.ToCharArray()), zz, tmpcw.Length, width, 3);
 
-            string strRes = new string(Array.ConvertAll<byte, char>(zz, bt => (char)bt)).Trim('\0');
-           
-            return strRes;
+            return new string(Array.ConvertAll<byte, char>(zz, bt => (char)bt)).Trim('\0');
         }
     }
 }
