@@ -8,13 +8,14 @@ namespace Tests
 {
     public class BarCodeTests
     {
-        const string Data = "<?xml version=\"1.0\" encoding=\"utf-8\"?><data Document=\"Recipe\"><Series>AB</Series><Number>42</Number><Born>2001-02-03</Born></data>";
-        const string Recipe = "<Document Name=\"Recipe\" Width=\"3\"><Field Name=\"Series\" DataType=\"String_v\" Size=\"10\"/><Field Name=\"Born\" DataType=\"date\"/></Document>";
+        const string Data = "<?xml version=\"1.0\" encoding=\"utf-8\"?><data Document=\"Recipe\"><!-- fields --><Series>AB</Series><Number>42</Number><Born>2001-02-03</Born></data>";
+        const string Recipe = "<Document Name=\"Recipe\" Width=\"3\"><!-- fields --><Field Name=\"Series\" DataType=\"String_v\" Size=\"10\"/><Field Name=\"Born\" DataType=\"date\"/></Document>";
 
+        // The comments in the data document and the descriptor are skipped, not read as fields.
         static XmlDocument Descriptor(string version, string documents)
         {
             XmlDocument doc = new XmlDocument();
-            doc.LoadXml("<Descriptor><Format Version=\"" + version + "\"/><Header><Field Name=\"Number\" DataType=\"int\" Size=\"16\"/></Header>" + documents + "</Descriptor>");
+            doc.LoadXml("<Descriptor><Format Version=\"" + version + "\"/><Header><!-- header --><Field Name=\"Number\" DataType=\"int\" Size=\"16\"/></Header>" + documents + "</Descriptor>");
             return doc;
         }
 

@@ -120,7 +120,7 @@ namespace BarCodes
                 DocumentName = doc.DocumentElement.Attributes["Document"].Value.ToString();
                 // Each child element of the data element becomes a field keyed by its tag name with
                 // its text as the value; a repeated tag name throws on the duplicate key.
-                foreach (XmlElement element in doc.DocumentElement.ChildNodes)
+                foreach (XmlElement element in doc.DocumentElement.SelectNodes("*"))
                 {
                     Add(element.Name, element.InnerText, -1);
                 }

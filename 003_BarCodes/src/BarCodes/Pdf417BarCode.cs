@@ -159,12 +159,12 @@ namespace BarCodes
                 XmlNodeList headerList = doc.GetElementsByTagName("Header");
                 if (headerList != null && headerList.Count > 0)
                 {
-                    foreach (XmlElement header in headerList[0].ChildNodes)
+                    foreach (XmlElement header in headerList[0].SelectNodes("*"))
                     {
                         setSizeAttribute(header, Data[header.Attributes["Name"].Value], fieldLoc++);
                     }
                 }
-                foreach (XmlElement body in DocumentNode.ChildNodes)
+                foreach (XmlElement body in DocumentNode.SelectNodes("*"))
                 {
                     setSizeAttribute(body, Data[body.Attributes["Name"].Value], fieldLoc++);
                 }
